@@ -11,5 +11,5 @@ Call("Start");
 foreach (string frame in args) {
     Input.touches = Array.ConvertAll(frame.Split(',', StringSplitOptions.RemoveEmptyEntries), x => new Touch { position = new Vector2 { x = float.Parse(x) } });
     Call("Update");
-    Console.WriteLine(character.transform.position.X.ToString("F2"));
+    Console.WriteLine(character.transform.position.X.ToString("F4"));
 }

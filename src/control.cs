@@ -24,7 +24,7 @@ private float speed;
             if (touches[i].position.x >= Screen.width / 2)
             {
                 Quaternion tempRot = transform.rotation;
-                tempRot.y = 0;
+                tempRot.y = 0; tempRot.w = 1;
                 transform.rotation = tempRot;
                 // Translate uses local axes, so the same negative x moves differently after the
                 // rotation change.
@@ -32,7 +32,7 @@ private float speed;
             } else if (touches[i].position.x <= Screen.width / 2) {
 
                 Quaternion tempRot = transform.rotation;
-                tempRot.y = 180;
+                tempRot.y = 1; tempRot.w = 0;
                 transform.rotation = tempRot;
                 transform.Translate(-speed * Time.deltaTime, 0, 0);
             }
