@@ -8,9 +8,9 @@ public class Transform {
     public Quaternion rotation = new() { w = 1 };
     public Vector3 position;
 
-    // Moves along the local axes, as the normalized rotation turns them.
+    // Moves along the local axes, as the rotation turns them.
     public void Translate(float x, float y, float z) {
-        position += Vector3.Transform(new(x, y, z), System.Numerics.Quaternion.Normalize(new(rotation.x, rotation.y, rotation.z, rotation.w)));
+        position += Vector3.Transform(new(x, y, z), new System.Numerics.Quaternion(rotation.x, rotation.y, rotation.z, rotation.w));
     }
 }
 
